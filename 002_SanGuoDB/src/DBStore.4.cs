@@ -2,7 +2,6 @@ using UnityEngine;
 using System.Collections.Generic;
 using System;
 using System.Xml.XPath;
-using onebuf;
 
 namespace SanGuo.DB
 {

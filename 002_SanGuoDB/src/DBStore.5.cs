@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using ProtoBuf;
-using Pathfinding.Ionic.Zip;
 
 namespace SanGuo.DB
 {

@@ -1038,7 +1038,7 @@ namespace SanGuo.DB
 						{
 							// A float that fails to parse is stored as 0 without any log entry.
 							float newValue = 0.0f;
-							float.TryParse(strValue, out newValue);
+							float.TryParse(strValue, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out newValue);
 
 							MethodInfo mri = itemProperty.GetSetMethod();
 							mri.Invoke(newItemClass, new object[] { newValue });

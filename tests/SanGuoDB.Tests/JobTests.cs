@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using ProtoBuf;
@@ -17,7 +18,11 @@ namespace SanGuo.DB.Tests
                 "<row BossId=\"1\" Name=\"Lu Bu &amp; &lt;Red Hare&gt;\" MonsterID=\"0x1F\" BuffHeroList=\"3,4,5\" OpenSoundDelay=\"0.5,1.25\" ClickSoundDelay=\"2.5\" ChallengeAward=\"1001:2,0x10:3\"/>" +
                 "<row BossId=\"2\" Name=\"Dong Zhuo\" MonsterID=\"12\"/>");
 
-            WorldBoss boss = store.getWorldBoss(1);
+            CultureInfo culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+            WorldBoss boss;
+            try { boss = store.getWorldBoss(1); }
+            finally { CultureInfo.CurrentCulture = culture; }
             Assert.Equal("Lu Bu & <Red Hare>", boss.Name);
             Assert.Equal(31, boss.MonsterID);
             Assert.Equal(new[] { 3, 4, 5 }, boss.BuffHeroList);

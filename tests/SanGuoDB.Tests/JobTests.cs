@@ -21,8 +21,14 @@ namespace SanGuo.DB.Tests
             CultureInfo culture = CultureInfo.CurrentCulture;
             CultureInfo.CurrentCulture = new CultureInfo("de-DE");
             WorldBoss boss;
-            try { boss = store.getWorldBoss(1); }
-            finally { CultureInfo.CurrentCulture = culture; }
+            try
+            {
+                boss = store.getWorldBoss(1);
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = culture;
+            }
             Assert.Equal("Lu Bu & <Red Hare>", boss.Name);
             Assert.Equal(31, boss.MonsterID);
             Assert.Equal(new[] { 3, 4, 5 }, boss.BuffHeroList);

@@ -314,7 +314,7 @@ public partial class DBStore {
     }
 
 
-    // The Load methods below have the same flow as LoadVipCount in DBStore.4.cs.
+    // The Load methods below have the same flow as LoadVipCount in DBStore.TwoKeyLookup.cs.
 
     public bool LoadASevenDayScoreAward()
     {

@@ -900,12 +900,12 @@ namespace SanGuo.DB
 		}
 
 		/// <summary>
-		/// Rebuilds the id lookup from rows already in t2list. The key is the property whose
+		/// Rebuilds the id lookup from rows already in list. The key is the property whose
 		/// ProtoMember tag is 1. T1 must match that property's type, or the cast below throws; that
 		/// exception is caught and logged, and the remaining rows are skipped. The method always
 		/// returns true.
 		/// </summary>
-		protected bool GenDicFromList<T1, T2>(Dictionary<T1, T2> t1, List<T2> t2list, System.Type itemType)
+		protected bool GenDicFromList<T1, T2>(Dictionary<T1, T2> dic, List<T2> list, System.Type itemType)
 		{
 			PropertyInfo[] arrayProperty = itemType.GetProperties();
 			PropertyInfo primaryKeyProperty = null;
@@ -933,15 +933,15 @@ namespace SanGuo.DB
 			{
 				if (primaryKeyProperty != null)
 				{
-					for (int row = 0; row < t2list.Count; row++)
+					for (int row = 0; row < list.Count; row++)
 					{
 						MethodInfo mri = primaryKeyProperty.GetGetMethod();
-						T1 id = (T1)mri.Invoke(t2list[row], null);
+						T1 id = (T1)mri.Invoke(list[row], null);
 						// When ids repeat, the first row with that id is kept; later rows stay
 						// only in the list.
-						if (!t1.ContainsKey(id))
+						if (!dic.ContainsKey(id))
 						{
-							t1.Add(id, t2list[row]);
+							dic.Add(id, list[row]);
 						}
 					}
 				}
@@ -955,11 +955,11 @@ namespace SanGuo.DB
 		}
 
 		/// <summary>
-		/// Reads the XML file into itemType instances. Each instance is appended to t2list and
-		/// indexed by its tag-1 property in t1. The method returns false only when the file's root
+		/// Reads the XML file into itemType instances. Each instance is appended to list and
+		/// indexed by its tag-1 property in dic. The method returns false only when the file's root
 		/// element cannot be read; bad cells are logged and the load continues.
 		/// </summary>
-		protected bool LoadCommon<T1, T2>(string file, Dictionary<T1, T2> t1, List<T2> t2list, System.Type itemType)
+		protected bool LoadCommon<T1, T2>(string file, Dictionary<T1, T2> dic, List<T2> list, System.Type itemType)
 		{
 			System.Security.SecurityElement root = CXmlRead.GetRootElement(file);
 			int rowCount = 0;
@@ -1106,20 +1106,20 @@ namespace SanGuo.DB
 				}
 
 
-				// The row is added to t2list before its key is read. If reading the key fails, or
+				// The row is added to list before its key is read. If reading the key fails, or
 				// the key cast to T1 fails, the row stays in the list but has no dictionary entry.
 				try
 				{
-					t2list.Add((T2)newItemClass);
+					list.Add((T2)newItemClass);
 					if (primaryKeyProperty != null)
 					{
 						MethodInfo mri = primaryKeyProperty.GetGetMethod();
 						T1 id = (T1)mri.Invoke(newItemClass, null);
-						// When ids repeat, the first row with that id wins in t1; t2list keeps
+						// When ids repeat, the first row with that id wins in dic; list keeps
 						// every row.
-						if (!t1.ContainsKey(id))
+						if (!dic.ContainsKey(id))
 						{
-							t1.Add(id, (T2)newItemClass);
+							dic.Add(id, (T2)newItemClass);
 						}
 					}
 				}

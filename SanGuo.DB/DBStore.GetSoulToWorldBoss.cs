@@ -1158,20 +1158,20 @@ namespace SanGuo.DB
 					{
 						try
 						{
-							IDCount id = new IDCount();
+							IDCount idCount = new IDCount();
 
 							// The id may be hex with a "0x" prefix, but the count is always parsed
 							// as decimal.
 							if (args[0].ToLower().StartsWith("0x"))
 							{
-								id.id = System.Convert.ToInt32(args[0], 16);
+								idCount.id = System.Convert.ToInt32(args[0], 16);
 							}
 							else
 							{
-								id.id = int.Parse(args[0]);
+								idCount.id = int.Parse(args[0]);
 							}
-							id.count = int.Parse(args[1]);
-							values.Add(id);
+							idCount.count = int.Parse(args[1]);
+							values.Add(idCount);
 						}
 						catch (System.Exception)
 						{

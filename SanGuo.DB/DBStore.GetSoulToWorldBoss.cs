@@ -1024,8 +1024,7 @@ namespace SanGuo.DB
 							}
 							else if (string.Compare(strValue.ToLower(), "null") != 0)
 							{
-								bool tryPase = int.TryParse(strValue, out newValue);
-								if (!tryPase)
+								if (!int.TryParse(strValue, out newValue))
 								{
 									Debug.Log("wrong config xml format file=" + file + "key=" + itemProperty.Name + "  row=" + rowCount);
 								}
